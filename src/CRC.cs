@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+internal class CRC : IDisposable
+{
+	public CRC(ushort init)
+	{
+		this.crc = init;
+	}
+
+	private void DisposeManaged()
+	{
+	}
+
+	public void CrcInit(ushort init)
+	{
+		this.crc = init;
+	}
+
+	/// <summary>
+	/// Folds in one byte, most significant bit first, as the table-free 0x1021 update. The ushort
+	/// casts drop bits shifted past bit 15.
+	/// </summary>
+	public void CrcInput(byte data)
+	{
+		ushort temp;
+		ushort current = this.crc;
+		temp = (ushort)(((uint)current >> 8 ^ data) & 255u);
+		temp = (ushort)(temp ^ (uint)temp >> 4);
+		this.crc = (ushort)((uint)current << 8 ^ (uint)temp << 12 ^ (uint)temp << 5 ^ temp);
+	}
+
+	public ushort GetCrcValue()
+	{
+		return this.crc;
+	}
+
+	protected virtual void Dispose(bool disposing)
+	{
+		if (disposing)
+		{
+			this.DisposeManaged();
+		}
+	}
+
+	public void Dispose()
+	{
+		this.Dispose(true);
+		System.GC.SuppressFinalize(this);
+	}
+
+	private ushort crc;
+}
