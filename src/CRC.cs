@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 
 internal class CRC : IDisposable
 {
@@ -47,7 +45,7 @@ internal class CRC : IDisposable
 	public void Dispose()
 	{
 		this.Dispose(true);
-		System.GC.SuppressFinalize(this);
+		GC.SuppressFinalize(this);
 	}
 
 	private ushort crc;
