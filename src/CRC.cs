@@ -22,11 +22,9 @@ internal class CRC : IDisposable
 	/// </summary>
 	public void CrcInput(byte data)
 	{
-		ushort temp;
-		ushort current = this.crc;
-		temp = (ushort)(((uint)current >> 8 ^ data) & 255u);
-		temp = (ushort)(temp ^ (uint)temp >> 4);
-		this.crc = (ushort)((uint)current << 8 ^ (uint)temp << 12 ^ (uint)temp << 5 ^ temp);
+		ushort temp = (ushort)((this.crc >> 8 ^ data) & 255);
+		temp = (ushort)(temp ^ temp >> 4);
+		this.crc = (ushort)(this.crc << 8 ^ temp << 12 ^ temp << 5 ^ temp);
 	}
 
 	public ushort GetCrcValue()

@@ -44,10 +44,9 @@ internal class Programmer
 		{
 			str2 = "";
 		}
-		string text = "  ";
 		// The revision is shown as a character code. For example, type 7, revision 65, version 3
 		// with a file gives "07  A  desc  ver. 3 *".
-		return str2 + Convert.ToString(this.Decode_type) + "  " + Convert.ToString(Convert.ToChar(this.Decode_revision)) + text + this.Decode_description + text + "ver. " + Convert.ToString(this.Decode_version) + " " + str;
+		return str2 + Convert.ToString(this.Decode_type) + "  " + Convert.ToString(Convert.ToChar(this.Decode_revision)) + "  " + this.Decode_description + "  ver. " + Convert.ToString(this.Decode_version) + " " + str;
 	}
 
 	public string Decode_description;

@@ -31,28 +31,24 @@ internal class function_parameters
 	/// </summary>
 	public virtual void set_ValueToWrite(uint valore_da_scrivere)
 	{
-		ushort valMax = this.ValMax;
-		if (valMax > 0)
+		if (this.ValMax > 0)
 		{
-			ushort valMin = this.ValMin;
-			if (valore_da_scrivere >= valMin && valore_da_scrivere <= valMax)
+			if (valore_da_scrivere >= this.ValMin && valore_da_scrivere <= this.ValMax)
 			{
 				this.valueToWrite = valore_da_scrivere;
 				return;
 			}
-			if (valore_da_scrivere > valMax)
+			if (valore_da_scrivere > this.ValMax)
 			{
-				this.valueToWrite = (uint)valMax;
+				this.valueToWrite = this.ValMax;
 				return;
 			}
 			// Only values below ValMin reach this point.
-			this.valueToWrite = (uint)valMin;
-			return;
+			this.valueToWrite = this.ValMin;
 		}
 		else
 		{
 			this.valueToWrite = valore_da_scrivere;
-			return;
 		}
 	}
 

@@ -25,18 +25,16 @@ namespace BSL_USB_GUI
 		{
 			this.InitializeComponent();
 			AssemblyName assemblyName = Assembly.GetExecutingAssembly().GetName();
-			string separator = ".";
 			// Appends Major.Minor.Build to the label's designer text, giving for example "1.4.2".
 			// The revision number is left out.
-			this.labelVer.Text = this.labelVer.Text + assemblyName.Version.Major + separator + assemblyName.Version.Minor + separator + assemblyName.Version.Build;
+			this.labelVer.Text = this.labelVer.Text + assemblyName.Version.Major + "." + assemblyName.Version.Minor + "." + assemblyName.Version.Build;
 		}
 
 		private void DisposeComponents()
 		{
-			var container = components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace BSL_USB_GUI {
@@ -8,9 +7,8 @@ namespace BSL_USB_GUI {
 		public Firmware() {
 		}
 		private void DisposeComponents() {
-			System.ComponentModel.Container container = components;
-			if (container != null) {
-				((IDisposable) container).Dispose();
+			if (components != null) {
+				components.Dispose();
 			}
 		}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
