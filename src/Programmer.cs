@@ -24,29 +24,29 @@ internal class Programmer
 	public override string ToString()
 	{
 		Module1.en = (byte)this.filename.Length;
-		string str;
+		string fileMark;
 		// An asterisk marks entries whose filename is not empty.
 		if (Module1.en > 0)
 		{
-			str = "*";
+			fileMark = "*";
 		}
 		else
 		{
-			str = "";
+			fileMark = "";
 		}
-		string str2;
+		string typePadding;
 		// Pads the type to two digits, so 7 shows as "07".
 		if (this.Decode_type < 10)
 		{
-			str2 = "0";
+			typePadding = "0";
 		}
 		else
 		{
-			str2 = "";
+			typePadding = "";
 		}
 		// The revision is shown as a character code. For example, type 7, revision 65, version 3
 		// with a file gives "07  A  desc  ver. 3 *".
-		return str2 + Convert.ToString(this.Decode_type) + "  " + Convert.ToString(Convert.ToChar(this.Decode_revision)) + "  " + this.Decode_description + "  ver. " + Convert.ToString(this.Decode_version) + " " + str;
+		return typePadding + Convert.ToString(this.Decode_type) + "  " + Convert.ToString(Convert.ToChar(this.Decode_revision)) + "  " + this.Decode_description + "  ver. " + Convert.ToString(this.Decode_version) + " " + fileMark;
 	}
 
 	public string Decode_description;
